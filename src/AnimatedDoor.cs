@@ -2,16 +2,16 @@ using UnityEngine;
 
 public class AnimatedDoor : MonoBehaviour
 {
-    Animator openkapi; 
+    Animator animator; 
     private void Start()
     {
         // Open assumes this object carries an Animator; without one, Open throws.
-        openkapi = GetComponent<Animator>();
+        animator = GetComponent<Animator>();
     }
 
     public void Open()
     {
-        openkapi.SetBool("isopen", true);
+        animator.SetBool("isopen", true);
     }
 
 
